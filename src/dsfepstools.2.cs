@@ -106,6 +106,176 @@ namespace fepstools {
         }
         
         /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class PsShutdownDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnComputer;
+            
+            private global::System.Data.DataColumn columnUsername;
+            
+            private global::System.Data.DataColumn columnPassword;
+            
+            private global::System.Data.DataColumn columnUseFile;
+            
+            private global::System.Data.DataColumn columnFile;
+            
+            private global::System.Data.DataColumn columnAllowAbort;
+            
+            private global::System.Data.DataColumn columnForcedShutdown;
+            
+            private global::System.Data.DataColumn columnAction;
+            
+            private global::System.Data.DataColumn columnMessage;
+            
+            private global::System.Data.DataColumn columnUseSeconds;
+            
+            private global::System.Data.DataColumn columnCountDownSeconds;
+            
+            private global::System.Data.DataColumn columnUseTime;
+            
+            private global::System.Data.DataColumn columnCountDownTime;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PsShutdownDataTable() {
+                this.TableName = "PsShutdown";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ComputerColumn {
+                get {
+                    return this.columnComputer;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn UsernameColumn {
+                get {
+                    return this.columnUsername;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PasswordColumn {
+                get {
+                    return this.columnPassword;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn UseFileColumn {
+                get {
+                    return this.columnUseFile;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FileColumn {
+                get {
+                    return this.columnFile;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AllowAbortColumn {
+                get {
+                    return this.columnAllowAbort;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ForcedShutdownColumn {
+                get {
+                    return this.columnForcedShutdown;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ActionColumn {
+                get {
+                    return this.columnAction;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MessageColumn {
+                get {
+                    return this.columnMessage;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn UseSecondsColumn {
+                get {
+                    return this.columnUseSeconds;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CountDownSecondsColumn {
+                get {
+                    return this.columnCountDownSeconds;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn UseTimeColumn {
+                get {
+                    return this.columnUseTime;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CountDownTimeColumn {
+                get {
+                    return this.columnCountDownTime;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PsShutdownRow this[int index] {
+                get {
+                    return ((PsShutdownRow)(this.Rows[index]));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PsShutdownRow NewPsShutdownRow() {
+                return ((PsShutdownRow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new PsShutdownRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(PsShutdownRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnComputer = base.Columns.Add("Computer", typeof(string));
+                this.columnUsername = base.Columns.Add("Username", typeof(string));
+                this.columnPassword = base.Columns.Add("Password", typeof(string));
+                this.columnUseFile = base.Columns.Add("UseFile", typeof(bool));
+                this.columnFile = base.Columns.Add("File", typeof(string));
+                this.columnAllowAbort = base.Columns.Add("AllowAbort", typeof(bool));
+                this.columnForcedShutdown = base.Columns.Add("ForcedShutdown", typeof(bool));
+                this.columnAction = base.Columns.Add("Action", typeof(string));
+                this.columnMessage = base.Columns.Add("Message", typeof(string));
+                this.columnUseSeconds = base.Columns.Add("UseSeconds", typeof(bool));
+                this.columnCountDownSeconds = base.Columns.Add("CountDownSeconds", typeof(int));
+                this.columnUseTime = base.Columns.Add("UseTime", typeof(bool));
+                this.columnCountDownTime = base.Columns.Add("CountDownTime", typeof(string));
+            }
+        }
+        
+        /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
@@ -522,6 +692,96 @@ namespace fepstools {
         }
         
         /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class PsSuspendDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnComputer;
+            
+            private global::System.Data.DataColumn columnUsername;
+            
+            private global::System.Data.DataColumn columnPassword;
+            
+            private global::System.Data.DataColumn columnProcessId;
+            
+            private global::System.Data.DataColumn columnProcessName;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PsSuspendDataTable() {
+                this.TableName = "PsSuspend";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ComputerColumn {
+                get {
+                    return this.columnComputer;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn UsernameColumn {
+                get {
+                    return this.columnUsername;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PasswordColumn {
+                get {
+                    return this.columnPassword;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProcessIdColumn {
+                get {
+                    return this.columnProcessId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProcessNameColumn {
+                get {
+                    return this.columnProcessName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PsSuspendRow this[int index] {
+                get {
+                    return ((PsSuspendRow)(this.Rows[index]));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PsSuspendRow NewPsSuspendRow() {
+                return ((PsSuspendRow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new PsSuspendRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(PsSuspendRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnComputer = base.Columns.Add("Computer", typeof(string));
+                this.columnUsername = base.Columns.Add("Username", typeof(string));
+                this.columnPassword = base.Columns.Add("Password", typeof(string));
+                this.columnProcessId = base.Columns.Add("ProcessId", typeof(int));
+                this.columnProcessName = base.Columns.Add("ProcessName", typeof(string));
+            }
+        }
+        
+        /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
@@ -682,6 +942,86 @@ namespace fepstools {
         }
         
         /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class PsLoggedOnDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnLgdOnComputer;
+            
+            private global::System.Data.DataColumn columnLgdOnUsername;
+            
+            private global::System.Data.DataColumn columnShowLocalOnly;
+            
+            private global::System.Data.DataColumn columnDontShowLogonTimes;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PsLoggedOnDataTable() {
+                this.TableName = "PsLoggedOn";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LgdOnComputerColumn {
+                get {
+                    return this.columnLgdOnComputer;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LgdOnUsernameColumn {
+                get {
+                    return this.columnLgdOnUsername;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ShowLocalOnlyColumn {
+                get {
+                    return this.columnShowLocalOnly;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DontShowLogonTimesColumn {
+                get {
+                    return this.columnDontShowLogonTimes;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PsLoggedOnRow this[int index] {
+                get {
+                    return ((PsLoggedOnRow)(this.Rows[index]));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PsLoggedOnRow NewPsLoggedOnRow() {
+                return ((PsLoggedOnRow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new PsLoggedOnRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(PsLoggedOnRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnLgdOnComputer = base.Columns.Add("LgdOnComputer", typeof(string));
+                this.columnLgdOnUsername = base.Columns.Add("LgdOnUsername", typeof(string));
+                this.columnShowLocalOnly = base.Columns.Add("ShowLocalOnly", typeof(bool));
+                this.columnDontShowLogonTimes = base.Columns.Add("DontShowLogonTimes", typeof(bool));
+            }
+        }
+        
+        /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
@@ -809,6 +1149,166 @@ namespace fepstools {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDontShowLogonTimesNull() {
                 this[this.tablePsLoggedOn.DontShowLogonTimesColumn] = System.Convert.DBNull;
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class PsListDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnComputer;
+            
+            private global::System.Data.DataColumn columnUsername;
+            
+            private global::System.Data.DataColumn columnPassword;
+            
+            private global::System.Data.DataColumn columnShowActiveThreads;
+            
+            private global::System.Data.DataColumn columnShowMemInfo;
+            
+            private global::System.Data.DataColumn columnShowExtended;
+            
+            private global::System.Data.DataColumn columnShowProcessTree;
+            
+            private global::System.Data.DataColumn columnTaskManMode;
+            
+            private global::System.Data.DataColumn columnTaskManModeSeconds;
+            
+            private global::System.Data.DataColumn columnTaskManModeRefreshRate;
+            
+            private global::System.Data.DataColumn columnProcessName;
+            
+            private global::System.Data.DataColumn columnProcessId;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PsListDataTable() {
+                this.TableName = "PsList";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ComputerColumn {
+                get {
+                    return this.columnComputer;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn UsernameColumn {
+                get {
+                    return this.columnUsername;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PasswordColumn {
+                get {
+                    return this.columnPassword;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ShowActiveThreadsColumn {
+                get {
+                    return this.columnShowActiveThreads;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ShowMemInfoColumn {
+                get {
+                    return this.columnShowMemInfo;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ShowExtendedColumn {
+                get {
+                    return this.columnShowExtended;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ShowProcessTreeColumn {
+                get {
+                    return this.columnShowProcessTree;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TaskManModeColumn {
+                get {
+                    return this.columnTaskManMode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TaskManModeSecondsColumn {
+                get {
+                    return this.columnTaskManModeSeconds;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TaskManModeRefreshRateColumn {
+                get {
+                    return this.columnTaskManModeRefreshRate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProcessNameColumn {
+                get {
+                    return this.columnProcessName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProcessIdColumn {
+                get {
+                    return this.columnProcessId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PsListRow this[int index] {
+                get {
+                    return ((PsListRow)(this.Rows[index]));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PsListRow NewPsListRow() {
+                return ((PsListRow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new PsListRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(PsListRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnComputer = base.Columns.Add("Computer", typeof(string));
+                this.columnUsername = base.Columns.Add("Username", typeof(string));
+                this.columnPassword = base.Columns.Add("Password", typeof(string));
+                this.columnShowActiveThreads = base.Columns.Add("ShowActiveThreads", typeof(bool));
+                this.columnShowMemInfo = base.Columns.Add("ShowMemInfo", typeof(bool));
+                this.columnShowExtended = base.Columns.Add("ShowExtended", typeof(bool));
+                this.columnShowProcessTree = base.Columns.Add("ShowProcessTree", typeof(bool));
+                this.columnTaskManMode = base.Columns.Add("TaskManMode", typeof(bool));
+                this.columnTaskManModeSeconds = base.Columns.Add("TaskManModeSeconds", typeof(int));
+                this.columnTaskManModeRefreshRate = base.Columns.Add("TaskManModeRefreshRate", typeof(int));
+                this.columnProcessName = base.Columns.Add("ProcessName", typeof(string));
+                this.columnProcessId = base.Columns.Add("ProcessId", typeof(string));
             }
         }
         

@@ -4,6 +4,150 @@ namespace fepstools {
     ///</summary>
     public partial class dsfepstools : global::System.Data.DataSet {
 
+        private PsExecDataTable tablePsExec;
+        
+        private PsFileDataTable tablePsFile;
+        
+        private PsGetSidDataTable tablePsGetSid;
+        
+        private PsInfoDataTable tablePsInfo;
+        
+        private PsKillDataTable tablePsKill;
+        
+        private PsListDataTable tablePsList;
+        
+        private PsLoggedOnDataTable tablePsLoggedOn;
+        
+        private PsLogListDataTable tablePsLogList;
+        
+        private PsPasswdDataTable tablePsPasswd;
+        
+        private PsServiceDataTable tablePsService;
+        
+        private PsShutdownDataTable tablePsShutdown;
+        
+        private PsSuspendDataTable tablePsSuspend;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public dsfepstools() {
+            this.BeginInit();
+            this.InitClass();
+            this.EndInit();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public PsExecDataTable PsExec {
+            get {
+                return this.tablePsExec;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public PsFileDataTable PsFile {
+            get {
+                return this.tablePsFile;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public PsGetSidDataTable PsGetSid {
+            get {
+                return this.tablePsGetSid;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public PsInfoDataTable PsInfo {
+            get {
+                return this.tablePsInfo;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public PsKillDataTable PsKill {
+            get {
+                return this.tablePsKill;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public PsListDataTable PsList {
+            get {
+                return this.tablePsList;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public PsLoggedOnDataTable PsLoggedOn {
+            get {
+                return this.tablePsLoggedOn;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public PsLogListDataTable PsLogList {
+            get {
+                return this.tablePsLogList;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public PsPasswdDataTable PsPasswd {
+            get {
+                return this.tablePsPasswd;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public PsServiceDataTable PsService {
+            get {
+                return this.tablePsService;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public PsShutdownDataTable PsShutdown {
+            get {
+                return this.tablePsShutdown;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public PsSuspendDataTable PsSuspend {
+            get {
+                return this.tablePsSuspend;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitClass() {
+            this.DataSetName = "dsfepstools";
+            this.tablePsExec = new PsExecDataTable();
+            base.Tables.Add(this.tablePsExec);
+            this.tablePsFile = new PsFileDataTable();
+            base.Tables.Add(this.tablePsFile);
+            this.tablePsGetSid = new PsGetSidDataTable();
+            base.Tables.Add(this.tablePsGetSid);
+            this.tablePsInfo = new PsInfoDataTable();
+            base.Tables.Add(this.tablePsInfo);
+            this.tablePsKill = new PsKillDataTable();
+            base.Tables.Add(this.tablePsKill);
+            this.tablePsList = new PsListDataTable();
+            base.Tables.Add(this.tablePsList);
+            this.tablePsLoggedOn = new PsLoggedOnDataTable();
+            base.Tables.Add(this.tablePsLoggedOn);
+            this.tablePsLogList = new PsLogListDataTable();
+            base.Tables.Add(this.tablePsLogList);
+            this.tablePsPasswd = new PsPasswdDataTable();
+            base.Tables.Add(this.tablePsPasswd);
+            this.tablePsService = new PsServiceDataTable();
+            base.Tables.Add(this.tablePsService);
+            this.tablePsShutdown = new PsShutdownDataTable();
+            base.Tables.Add(this.tablePsShutdown);
+            this.tablePsSuspend = new PsSuspendDataTable();
+            base.Tables.Add(this.tablePsSuspend);
+        }
+
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
@@ -216,6 +360,106 @@ namespace fepstools {
         }
         
         /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class PsKillDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnComputer;
+            
+            private global::System.Data.DataColumn columnUsername;
+            
+            private global::System.Data.DataColumn columnPassword;
+            
+            private global::System.Data.DataColumn columnProcessId;
+            
+            private global::System.Data.DataColumn columnProcessName;
+            
+            private global::System.Data.DataColumn columnAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PsKillDataTable() {
+                this.TableName = "PsKill";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ComputerColumn {
+                get {
+                    return this.columnComputer;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn UsernameColumn {
+                get {
+                    return this.columnUsername;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PasswordColumn {
+                get {
+                    return this.columnPassword;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProcessIdColumn {
+                get {
+                    return this.columnProcessId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProcessNameColumn {
+                get {
+                    return this.columnProcessName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ActionColumn {
+                get {
+                    return this.columnAction;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PsKillRow this[int index] {
+                get {
+                    return ((PsKillRow)(this.Rows[index]));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PsKillRow NewPsKillRow() {
+                return ((PsKillRow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new PsKillRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(PsKillRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnComputer = base.Columns.Add("Computer", typeof(string));
+                this.columnUsername = base.Columns.Add("Username", typeof(string));
+                this.columnPassword = base.Columns.Add("Password", typeof(string));
+                this.columnProcessId = base.Columns.Add("ProcessId", typeof(string));
+                this.columnProcessName = base.Columns.Add("ProcessName", typeof(string));
+                this.columnAction = base.Columns.Add("Action", typeof(string));
+            }
+        }
+        
+        /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
@@ -377,6 +621,266 @@ namespace fepstools {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetActionNull() {
                 this[this.tablePsKill.ActionColumn] = global::System.Convert.DBNull;
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class PsExecDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnComputer;
+            
+            private global::System.Data.DataColumn columnUsername;
+            
+            private global::System.Data.DataColumn columnPassword;
+            
+            private global::System.Data.DataColumn columnUseFile;
+            
+            private global::System.Data.DataColumn columnFile;
+            
+            private global::System.Data.DataColumn columnRunAsLimitedUser;
+            
+            private global::System.Data.DataColumn columnRunAsSystem;
+            
+            private global::System.Data.DataColumn columnLoadAccountProfile;
+            
+            private global::System.Data.DataColumn columnAccount;
+            
+            private global::System.Data.DataColumn columnInteractDesktop;
+            
+            private global::System.Data.DataColumn columnInteractDesktopSession;
+            
+            private global::System.Data.DataColumn columnCopyProgram;
+            
+            private global::System.Data.DataColumn columnForceCopy;
+            
+            private global::System.Data.DataColumn columnCopyOnlyIfNewer;
+            
+            private global::System.Data.DataColumn columnDontWait;
+            
+            private global::System.Data.DataColumn columnWorkingDirectory;
+            
+            private global::System.Data.DataColumn columnPriority;
+            
+            private global::System.Data.DataColumn columnProcessors;
+            
+            private global::System.Data.DataColumn columnProgram;
+            
+            private global::System.Data.DataColumn columnArguments;
+            
+            private global::System.Data.DataColumn columnConnectionTimeout;
+            
+            private global::System.Data.DataColumn columnDisplayOnWinlogon;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PsExecDataTable() {
+                this.TableName = "PsExec";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ComputerColumn {
+                get {
+                    return this.columnComputer;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn UsernameColumn {
+                get {
+                    return this.columnUsername;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PasswordColumn {
+                get {
+                    return this.columnPassword;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn UseFileColumn {
+                get {
+                    return this.columnUseFile;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FileColumn {
+                get {
+                    return this.columnFile;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RunAsLimitedUserColumn {
+                get {
+                    return this.columnRunAsLimitedUser;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RunAsSystemColumn {
+                get {
+                    return this.columnRunAsSystem;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LoadAccountProfileColumn {
+                get {
+                    return this.columnLoadAccountProfile;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AccountColumn {
+                get {
+                    return this.columnAccount;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InteractDesktopColumn {
+                get {
+                    return this.columnInteractDesktop;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InteractDesktopSessionColumn {
+                get {
+                    return this.columnInteractDesktopSession;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CopyProgramColumn {
+                get {
+                    return this.columnCopyProgram;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ForceCopyColumn {
+                get {
+                    return this.columnForceCopy;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CopyOnlyIfNewerColumn {
+                get {
+                    return this.columnCopyOnlyIfNewer;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DontWaitColumn {
+                get {
+                    return this.columnDontWait;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WorkingDirectoryColumn {
+                get {
+                    return this.columnWorkingDirectory;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PriorityColumn {
+                get {
+                    return this.columnPriority;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProcessorsColumn {
+                get {
+                    return this.columnProcessors;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProgramColumn {
+                get {
+                    return this.columnProgram;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ArgumentsColumn {
+                get {
+                    return this.columnArguments;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ConnectionTimeoutColumn {
+                get {
+                    return this.columnConnectionTimeout;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DisplayOnWinlogonColumn {
+                get {
+                    return this.columnDisplayOnWinlogon;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PsExecRow this[int index] {
+                get {
+                    return ((PsExecRow)(this.Rows[index]));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PsExecRow NewPsExecRow() {
+                return ((PsExecRow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new PsExecRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(PsExecRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnComputer = base.Columns.Add("Computer", typeof(string));
+                this.columnUsername = base.Columns.Add("Username", typeof(string));
+                this.columnPassword = base.Columns.Add("Password", typeof(string));
+                this.columnUseFile = base.Columns.Add("UseFile", typeof(bool));
+                this.columnFile = base.Columns.Add("File", typeof(string));
+                this.columnRunAsLimitedUser = base.Columns.Add("RunAsLimitedUser", typeof(bool));
+                this.columnRunAsSystem = base.Columns.Add("RunAsSystem", typeof(bool));
+                this.columnLoadAccountProfile = base.Columns.Add("LoadAccountProfile", typeof(bool));
+                this.columnAccount = base.Columns.Add("Account", typeof(string));
+                this.columnInteractDesktop = base.Columns.Add("InteractDesktop", typeof(bool));
+                this.columnInteractDesktopSession = base.Columns.Add("InteractDesktopSession", typeof(string));
+                this.columnCopyProgram = base.Columns.Add("CopyProgram", typeof(bool));
+                this.columnForceCopy = base.Columns.Add("ForceCopy", typeof(bool));
+                this.columnCopyOnlyIfNewer = base.Columns.Add("CopyOnlyIfNewer", typeof(bool));
+                this.columnDontWait = base.Columns.Add("DontWait", typeof(bool));
+                this.columnWorkingDirectory = base.Columns.Add("WorkingDirectory", typeof(string));
+                this.columnPriority = base.Columns.Add("Priority", typeof(string));
+                this.columnProcessors = base.Columns.Add("Processors", typeof(string));
+                this.columnProgram = base.Columns.Add("Program", typeof(string));
+                this.columnArguments = base.Columns.Add("Arguments", typeof(string));
+                this.columnConnectionTimeout = base.Columns.Add("ConnectionTimeout", typeof(decimal));
+                this.columnDisplayOnWinlogon = base.Columns.Add("DisplayOnWinlogon", typeof(bool));
             }
         }
         
@@ -882,6 +1386,106 @@ namespace fepstools {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetProgramNull() {
                 this[this.tablePsExec.ProgramColumn] = global::System.Convert.DBNull;
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class PsFileDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnComputer;
+            
+            private global::System.Data.DataColumn columnUsername;
+            
+            private global::System.Data.DataColumn columnPassword;
+            
+            private global::System.Data.DataColumn columnFileId;
+            
+            private global::System.Data.DataColumn columnPath;
+            
+            private global::System.Data.DataColumn columnCloseFiles;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PsFileDataTable() {
+                this.TableName = "PsFile";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ComputerColumn {
+                get {
+                    return this.columnComputer;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn UsernameColumn {
+                get {
+                    return this.columnUsername;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PasswordColumn {
+                get {
+                    return this.columnPassword;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FileIdColumn {
+                get {
+                    return this.columnFileId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PathColumn {
+                get {
+                    return this.columnPath;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CloseFilesColumn {
+                get {
+                    return this.columnCloseFiles;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PsFileRow this[int index] {
+                get {
+                    return ((PsFileRow)(this.Rows[index]));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PsFileRow NewPsFileRow() {
+                return ((PsFileRow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new PsFileRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(PsFileRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnComputer = base.Columns.Add("Computer", typeof(string));
+                this.columnUsername = base.Columns.Add("Username", typeof(string));
+                this.columnPassword = base.Columns.Add("Password", typeof(string));
+                this.columnFileId = base.Columns.Add("FileId", typeof(string));
+                this.columnPath = base.Columns.Add("Path", typeof(string));
+                this.columnCloseFiles = base.Columns.Add("CloseFiles", typeof(bool));
             }
         }
         

@@ -8,9 +8,418 @@ namespace fepstools {
     ///</summary>
     public partial class dsfepstools : global::System.Data.DataSet {
         /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class PsLogListDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnComputer;
+            
+            private global::System.Data.DataColumn columnUsername;
+            
+            private global::System.Data.DataColumn columnPassword;
+            
+            private global::System.Data.DataColumn columnUseFile;
+            
+            private global::System.Data.DataColumn columnFile;
+            
+            private global::System.Data.DataColumn columnOneRecordPerLine;
+            
+            private global::System.Data.DataColumn columnDelimiter;
+            
+            private global::System.Data.DataColumn columnShowLastType;
+            
+            private global::System.Data.DataColumn columnShowLast;
+            
+            private global::System.Data.DataColumn columnClearEventLog;
+            
+            private global::System.Data.DataColumn columnShowExtendedData;
+            
+            private global::System.Data.DataColumn columnSort;
+            
+            private global::System.Data.DataColumn columnShowAfterDate;
+            
+            private global::System.Data.DataColumn columnShowBeforeDate;
+            
+            private global::System.Data.DataColumn columnAfterDate;
+            
+            private global::System.Data.DataColumn columnBeforeDate;
+            
+            private global::System.Data.DataColumn columnFilterTypes;
+            
+            private global::System.Data.DataColumn columnFilterIds;
+            
+            private global::System.Data.DataColumn columnExcludeIds;
+            
+            private global::System.Data.DataColumn columnFilterSource;
+            
+            private global::System.Data.DataColumn columnLogFile;
+            
+            private global::System.Data.DataColumn columnLogType;
+            
+            private global::System.Data.DataColumn columnExportEventLog;
+            
+            private global::System.Data.DataColumn columnWaitForNewEvents;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PsLogListDataTable() {
+                this.TableName = "PsLogList";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ComputerColumn {
+                get {
+                    return this.columnComputer;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn UsernameColumn {
+                get {
+                    return this.columnUsername;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PasswordColumn {
+                get {
+                    return this.columnPassword;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn UseFileColumn {
+                get {
+                    return this.columnUseFile;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FileColumn {
+                get {
+                    return this.columnFile;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OneRecordPerLineColumn {
+                get {
+                    return this.columnOneRecordPerLine;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DelimiterColumn {
+                get {
+                    return this.columnDelimiter;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ShowLastTypeColumn {
+                get {
+                    return this.columnShowLastType;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ShowLastColumn {
+                get {
+                    return this.columnShowLast;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ClearEventLogColumn {
+                get {
+                    return this.columnClearEventLog;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ShowExtendedDataColumn {
+                get {
+                    return this.columnShowExtendedData;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SortColumn {
+                get {
+                    return this.columnSort;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ShowAfterDateColumn {
+                get {
+                    return this.columnShowAfterDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ShowBeforeDateColumn {
+                get {
+                    return this.columnShowBeforeDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AfterDateColumn {
+                get {
+                    return this.columnAfterDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BeforeDateColumn {
+                get {
+                    return this.columnBeforeDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FilterTypesColumn {
+                get {
+                    return this.columnFilterTypes;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FilterIdsColumn {
+                get {
+                    return this.columnFilterIds;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ExcludeIdsColumn {
+                get {
+                    return this.columnExcludeIds;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FilterSourceColumn {
+                get {
+                    return this.columnFilterSource;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LogFileColumn {
+                get {
+                    return this.columnLogFile;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LogTypeColumn {
+                get {
+                    return this.columnLogType;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ExportEventLogColumn {
+                get {
+                    return this.columnExportEventLog;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WaitForNewEventsColumn {
+                get {
+                    return this.columnWaitForNewEvents;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PsLogListRow this[int index] {
+                get {
+                    return ((PsLogListRow)(this.Rows[index]));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PsLogListRow NewPsLogListRow() {
+                return ((PsLogListRow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new PsLogListRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(PsLogListRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnComputer = base.Columns.Add("Computer", typeof(string));
+                this.columnUsername = base.Columns.Add("Username", typeof(string));
+                this.columnPassword = base.Columns.Add("Password", typeof(string));
+                this.columnUseFile = base.Columns.Add("UseFile", typeof(bool));
+                this.columnFile = base.Columns.Add("File", typeof(string));
+                this.columnOneRecordPerLine = base.Columns.Add("OneRecordPerLine", typeof(bool));
+                this.columnDelimiter = base.Columns.Add("Delimiter", typeof(string));
+                this.columnShowLastType = base.Columns.Add("ShowLastType", typeof(string));
+                this.columnShowLast = base.Columns.Add("ShowLast", typeof(int));
+                this.columnClearEventLog = base.Columns.Add("ClearEventLog", typeof(bool));
+                this.columnShowExtendedData = base.Columns.Add("ShowExtendedData", typeof(bool));
+                this.columnSort = base.Columns.Add("Sort", typeof(string));
+                this.columnShowAfterDate = base.Columns.Add("ShowAfterDate", typeof(bool));
+                this.columnShowBeforeDate = base.Columns.Add("ShowBeforeDate", typeof(bool));
+                this.columnAfterDate = base.Columns.Add("AfterDate", typeof(global::System.DateTime));
+                this.columnBeforeDate = base.Columns.Add("BeforeDate", typeof(global::System.DateTime));
+                this.columnFilterTypes = base.Columns.Add("FilterTypes", typeof(string));
+                this.columnFilterIds = base.Columns.Add("FilterIds", typeof(string));
+                this.columnExcludeIds = base.Columns.Add("ExcludeIds", typeof(string));
+                this.columnFilterSource = base.Columns.Add("FilterSource", typeof(string));
+                this.columnLogFile = base.Columns.Add("LogFile", typeof(string));
+                this.columnLogType = base.Columns.Add("LogType", typeof(string));
+                this.columnExportEventLog = base.Columns.Add("ExportEventLog", typeof(bool));
+                this.columnWaitForNewEvents = base.Columns.Add("WaitForNewEvents", typeof(bool));
+                this.columnWaitForNewEvents.DefaultValue = ((bool)(false));
+            }
+        }
+        
+        /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
         public partial class PsLogListRow : global::System.Data.DataRow {
+
+            private PsLogListDataTable tablePsLogList;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal PsLogListRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tablePsLogList = ((PsLogListDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool OneRecordPerLine {
+                get {
+                    try {
+                        return ((bool)(this[this.tablePsLogList.OneRecordPerLineColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OneRecordPerLine\' in table \'PsLogList\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePsLogList.OneRecordPerLineColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Delimiter {
+                get {
+                    try {
+                        return ((string)(this[this.tablePsLogList.DelimiterColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Delimiter\' in table \'PsLogList\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePsLogList.DelimiterColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ShowLastType {
+                get {
+                    try {
+                        return ((string)(this[this.tablePsLogList.ShowLastTypeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ShowLastType\' in table \'PsLogList\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePsLogList.ShowLastTypeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ShowLast {
+                get {
+                    try {
+                        return ((int)(this[this.tablePsLogList.ShowLastColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ShowLast\' in table \'PsLogList\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePsLogList.ShowLastColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool ClearEventLog {
+                get {
+                    try {
+                        return ((bool)(this[this.tablePsLogList.ClearEventLogColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ClearEventLog\' in table \'PsLogList\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePsLogList.ClearEventLogColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool ShowExtendedData {
+                get {
+                    try {
+                        return ((bool)(this[this.tablePsLogList.ShowExtendedDataColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ShowExtendedData\' in table \'PsLogList\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePsLogList.ShowExtendedDataColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Sort {
+                get {
+                    try {
+                        return ((string)(this[this.tablePsLogList.SortColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Sort\' in table \'PsLogList\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePsLogList.SortColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool ShowAfterDate {
+                get {
+                    try {
+                        return ((bool)(this[this.tablePsLogList.ShowAfterDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ShowAfterDate\' in table \'PsLogList\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePsLogList.ShowAfterDateColumn] = value;
+                }
+            }
 
             /// <summary>
             /// Reading this property when the column holds DBNull throws StrongTypingException, so
@@ -573,6 +982,86 @@ namespace fepstools {
         }
         
         /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class PsGetSidDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnComputer;
+            
+            private global::System.Data.DataColumn columnUsername;
+            
+            private global::System.Data.DataColumn columnPassword;
+            
+            private global::System.Data.DataColumn columnAccount;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PsGetSidDataTable() {
+                this.TableName = "PsGetSid";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ComputerColumn {
+                get {
+                    return this.columnComputer;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn UsernameColumn {
+                get {
+                    return this.columnUsername;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PasswordColumn {
+                get {
+                    return this.columnPassword;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AccountColumn {
+                get {
+                    return this.columnAccount;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PsGetSidRow this[int index] {
+                get {
+                    return ((PsGetSidRow)(this.Rows[index]));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PsGetSidRow NewPsGetSidRow() {
+                return ((PsGetSidRow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new PsGetSidRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(PsGetSidRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnComputer = base.Columns.Add("Computer", typeof(string));
+                this.columnUsername = base.Columns.Add("Username", typeof(string));
+                this.columnPassword = base.Columns.Add("Password", typeof(string));
+                this.columnAccount = base.Columns.Add("Account", typeof(string));
+            }
+        }
+        
+        /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
@@ -734,6 +1223,116 @@ namespace fepstools {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetAccountNull() {
                 this[this.tablePsGetSid.AccountColumn] = global::System.Convert.DBNull;
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class PsPasswdDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnComputer;
+            
+            private global::System.Data.DataColumn columnUsername;
+            
+            private global::System.Data.DataColumn columnPassword;
+            
+            private global::System.Data.DataColumn columnUseFile;
+            
+            private global::System.Data.DataColumn columnFile;
+            
+            private global::System.Data.DataColumn columnPasswdUsername;
+            
+            private global::System.Data.DataColumn columnNewPassword;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PsPasswdDataTable() {
+                this.TableName = "PsPasswd";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ComputerColumn {
+                get {
+                    return this.columnComputer;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn UsernameColumn {
+                get {
+                    return this.columnUsername;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PasswordColumn {
+                get {
+                    return this.columnPassword;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn UseFileColumn {
+                get {
+                    return this.columnUseFile;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FileColumn {
+                get {
+                    return this.columnFile;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PasswdUsernameColumn {
+                get {
+                    return this.columnPasswdUsername;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NewPasswordColumn {
+                get {
+                    return this.columnNewPassword;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PsPasswdRow this[int index] {
+                get {
+                    return ((PsPasswdRow)(this.Rows[index]));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PsPasswdRow NewPsPasswdRow() {
+                return ((PsPasswdRow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new PsPasswdRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(PsPasswdRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnComputer = base.Columns.Add("Computer", typeof(string));
+                this.columnUsername = base.Columns.Add("Username", typeof(string));
+                this.columnPassword = base.Columns.Add("Password", typeof(string));
+                this.columnUseFile = base.Columns.Add("UseFile", typeof(bool));
+                this.columnFile = base.Columns.Add("File", typeof(string));
+                this.columnPasswdUsername = base.Columns.Add("PasswdUsername", typeof(string));
+                this.columnNewPassword = base.Columns.Add("NewPassword", typeof(string));
             }
         }
         
@@ -973,6 +1572,136 @@ namespace fepstools {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetNewPasswordNull() {
                 this[this.tablePsPasswd.NewPasswordColumn] = global::System.Convert.DBNull;
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class PsServiceDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnComputer;
+            
+            private global::System.Data.DataColumn columnUsername;
+            
+            private global::System.Data.DataColumn columnPassword;
+            
+            private global::System.Data.DataColumn columnServiceName;
+            
+            private global::System.Data.DataColumn columnSvcCommand;
+            
+            private global::System.Data.DataColumn columnStartupType;
+            
+            private global::System.Data.DataColumn columnQueryGroup;
+            
+            private global::System.Data.DataColumn columnQueryType;
+            
+            private global::System.Data.DataColumn columnQueryState;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PsServiceDataTable() {
+                this.TableName = "PsService";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ComputerColumn {
+                get {
+                    return this.columnComputer;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn UsernameColumn {
+                get {
+                    return this.columnUsername;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PasswordColumn {
+                get {
+                    return this.columnPassword;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ServiceNameColumn {
+                get {
+                    return this.columnServiceName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SvcCommandColumn {
+                get {
+                    return this.columnSvcCommand;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StartupTypeColumn {
+                get {
+                    return this.columnStartupType;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn QueryGroupColumn {
+                get {
+                    return this.columnQueryGroup;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn QueryTypeColumn {
+                get {
+                    return this.columnQueryType;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn QueryStateColumn {
+                get {
+                    return this.columnQueryState;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PsServiceRow this[int index] {
+                get {
+                    return ((PsServiceRow)(this.Rows[index]));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PsServiceRow NewPsServiceRow() {
+                return ((PsServiceRow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new PsServiceRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(PsServiceRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnComputer = base.Columns.Add("Computer", typeof(string));
+                this.columnUsername = base.Columns.Add("Username", typeof(string));
+                this.columnPassword = base.Columns.Add("Password", typeof(string));
+                this.columnServiceName = base.Columns.Add("ServiceName", typeof(string));
+                this.columnSvcCommand = base.Columns.Add("SvcCommand", typeof(string));
+                this.columnStartupType = base.Columns.Add("StartupType", typeof(string));
+                this.columnQueryGroup = base.Columns.Add("QueryGroup", typeof(string));
+                this.columnQueryType = base.Columns.Add("QueryType", typeof(string));
+                this.columnQueryState = base.Columns.Add("QueryState", typeof(string));
             }
         }
         
@@ -1236,6 +1965,146 @@ namespace fepstools {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetQueryStateNull() {
                 this[this.tablePsService.QueryStateColumn] = global::System.Convert.DBNull;
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class PsInfoDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnComputer;
+            
+            private global::System.Data.DataColumn columnUsername;
+            
+            private global::System.Data.DataColumn columnPassword;
+            
+            private global::System.Data.DataColumn columnUseFile;
+            
+            private global::System.Data.DataColumn columnFile;
+            
+            private global::System.Data.DataColumn columnShowHotfixes;
+            
+            private global::System.Data.DataColumn columnShowSoftware;
+            
+            private global::System.Data.DataColumn columnShowDiskVolumeInfo;
+            
+            private global::System.Data.DataColumn columnDumpCSV;
+            
+            private global::System.Data.DataColumn columnDelimeter;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PsInfoDataTable() {
+                this.TableName = "PsInfo";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ComputerColumn {
+                get {
+                    return this.columnComputer;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn UsernameColumn {
+                get {
+                    return this.columnUsername;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PasswordColumn {
+                get {
+                    return this.columnPassword;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn UseFileColumn {
+                get {
+                    return this.columnUseFile;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FileColumn {
+                get {
+                    return this.columnFile;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ShowHotfixesColumn {
+                get {
+                    return this.columnShowHotfixes;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ShowSoftwareColumn {
+                get {
+                    return this.columnShowSoftware;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ShowDiskVolumeInfoColumn {
+                get {
+                    return this.columnShowDiskVolumeInfo;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DumpCSVColumn {
+                get {
+                    return this.columnDumpCSV;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DelimeterColumn {
+                get {
+                    return this.columnDelimeter;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PsInfoRow this[int index] {
+                get {
+                    return ((PsInfoRow)(this.Rows[index]));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PsInfoRow NewPsInfoRow() {
+                return ((PsInfoRow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new PsInfoRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(PsInfoRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnComputer = base.Columns.Add("Computer", typeof(string));
+                this.columnUsername = base.Columns.Add("Username", typeof(string));
+                this.columnPassword = base.Columns.Add("Password", typeof(string));
+                this.columnUseFile = base.Columns.Add("UseFile", typeof(bool));
+                this.columnFile = base.Columns.Add("File", typeof(string));
+                this.columnShowHotfixes = base.Columns.Add("ShowHotfixes", typeof(bool));
+                this.columnShowSoftware = base.Columns.Add("ShowSoftware", typeof(bool));
+                this.columnShowDiskVolumeInfo = base.Columns.Add("ShowDiskVolumeInfo", typeof(bool));
+                this.columnDumpCSV = base.Columns.Add("DumpCSV", typeof(bool));
+                this.columnDelimeter = base.Columns.Add("Delimeter", typeof(string));
             }
         }
         
