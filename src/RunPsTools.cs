@@ -147,16 +147,6 @@ namespace fepstools
             {
                 sParam += " -a " + sProcessors;
             }
-            if (sProgram.Trim() != "")
-            {
-                // Only the program path is quoted when it contains spaces. The arguments are
-                // appended raw, so callers must quote them.
-                sParam += " " + QuotedName(sProgram);
-            }
-            if (sArguments.Trim() != "")
-            {
-                sParam += " " + sArguments;
-            }
             // Zero is a valid timeout and is emitted as -n 0; only a negative value leaves the
             // switch out.
             if (nTimeout >= 0)
@@ -171,6 +161,17 @@ namespace fepstools
             if (bAcceptEula)
             {
                 sParam += " -accepteula";
+            }
+            if (sProgram.Trim() != "")
+            {
+                // The program and its arguments come last, since psexec hands everything after
+                // the program to it. Only the program path is quoted when it contains spaces. The
+                // arguments are appended raw, so callers must quote them.
+                sParam += " " + QuotedName(sProgram);
+            }
+            if (sArguments.Trim() != "")
+            {
+                sParam += " " + sArguments;
             }
             // Saves the chosen options into the single row used for this tool's settings. Any
             // failure here is swallowed, so the command strings above are still returned even when

@@ -18,7 +18,7 @@ public class JobTests
             out command, out param, ds);
 
         Assert.Equal("psexec.exe", command);
-        Assert.Equal(@" \\pc1 -u adm -p pw -l -e svc -i 2 -c -f -d -w C:\w -belownormal -a 1,2 cmd.exe /c dir -n 15 -x -accepteula", param);
+        Assert.Equal(@" \\pc1 -u adm -p pw -l -e svc -i 2 -c -f -d -w C:\w -belownormal -a 1,2 -n 15 -x -accepteula cmd.exe /c dir", param);
         dsfepstools.PsExecRow row = Assert.Single(ds.PsExec.Rows) as dsfepstools.PsExecRow;
         Assert.True(row.RunAsLimitedUser && row.LoadAccountProfile && row.InteractDesktop && row.CopyProgram && row.ForceCopy && row.DontWait && row.DisplayOnWinlogon);
         Assert.False(row.RunAsSystem || row.CopyOnlyIfNewer);
