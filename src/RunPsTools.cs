@@ -1181,7 +1181,7 @@ namespace fepstools
             sCommand = "psshutdown.exe";
             sParam = "";
             // Lock and Logoff don't need all the options
-            bool bIsLockOrLogoff = (sAction != "Lock" && sAction != "Logoff");
+            bool bIsNotLockOrLogoff = (sAction != "Lock" && sAction != "Logoff");
 
             if (bUseFile && sFile != "")
             {
@@ -1201,7 +1201,7 @@ namespace fepstools
             }
             // Abort, allow-abort and force are only added for actions other than Lock and Logoff;
             // for those two the flags are still saved below but not emitted.
-            if (bIsLockOrLogoff)
+            if (bIsNotLockOrLogoff)
             {
                 if (bAbortShutdown)
                 {
@@ -1238,7 +1238,7 @@ namespace fepstools
                     sParam += " -l";
                     break;
             }
-            if (bIsLockOrLogoff)
+            if (bIsNotLockOrLogoff)
             {
                 if (sMessage != "")
                 {
