@@ -179,8 +179,7 @@ namespace fepstools
             try
             {
                 bool bNewRow;
-                // This row is always replaced below; it is never added to the table.
-                dsfepstools.PsExecRow row = (dsfepstools.PsExecRow)dsSettings.PsExec.NewRow();
+                dsfepstools.PsExecRow row;
                 // The table is treated as holding at most one row. When empty, a fresh row is
                 // created and added; otherwise row 0 is updated in place.
                 bNewRow = (dsSettings.PsExec.Rows.Count == 0);
@@ -291,7 +290,7 @@ namespace fepstools
             try
             {
                 bool bNewRow;
-                dsfepstools.PsFileRow row = (dsfepstools.PsFileRow)dsSettings.PsFile.NewRow();
+                dsfepstools.PsFileRow row;
                 bNewRow = (dsSettings.PsFile.Rows.Count == 0);
 
                 if (bNewRow)
@@ -359,7 +358,7 @@ namespace fepstools
             try
             {
                 bool bNewRow;
-                dsfepstools.PsGetSidRow row = (dsfepstools.PsGetSidRow)dsSettings.PsGetSid.NewRow();
+                dsfepstools.PsGetSidRow row;
                 bNewRow = (dsSettings.PsGetSid.Rows.Count == 0);
 
                 if (bNewRow)
@@ -447,7 +446,7 @@ namespace fepstools
             try
             {
                 bool bNewRow;
-                dsfepstools.PsInfoRow row = (dsfepstools.PsInfoRow)dsSettings.PsInfo.NewRow();
+                dsfepstools.PsInfoRow row;
                 bNewRow = (dsSettings.PsInfo.Rows.Count == 0);
 
                 if (bNewRow)
@@ -547,7 +546,7 @@ namespace fepstools
             try
             {
                 bool bNewRow;
-                dsfepstools.PsKillRow row = (dsfepstools.PsKillRow)dsSettings.PsKill.NewRow();
+                dsfepstools.PsKillRow row;
                 bNewRow = (dsSettings.PsKill.Rows.Count == 0);
 
                 if (bNewRow)
@@ -655,7 +654,7 @@ namespace fepstools
             try
             {
                 bool bNewRow;
-                dsfepstools.PsListRow row = (dsfepstools.PsListRow)dsSettings.PsList.NewRow();
+                dsfepstools.PsListRow row;
                 bNewRow = (dsSettings.PsList.Rows.Count == 0);
 
                 if (bNewRow)
@@ -722,7 +721,7 @@ namespace fepstools
             try
             {
                 bool bNewRow;
-                dsfepstools.PsLoggedOnRow row = (dsfepstools.PsLoggedOnRow)dsSettings.PsLoggedOn.NewRow();
+                dsfepstools.PsLoggedOnRow row;
                 bNewRow = (dsSettings.PsLoggedOn.Rows.Count == 0);
 
                 if (bNewRow)
@@ -893,7 +892,7 @@ namespace fepstools
             try
             {
                 bool bNewRow;
-                dsfepstools.PsLogListRow row = (dsfepstools.PsLogListRow)dsSettings.PsLogList.NewRow();
+                dsfepstools.PsLogListRow row;
                 bNewRow = (dsSettings.PsLogList.Rows.Count == 0);
 
                 if (bNewRow)
@@ -984,7 +983,7 @@ namespace fepstools
             try
             {
                 bool bNewRow;
-                dsfepstools.PsPasswdRow row = (dsfepstools.PsPasswdRow)dsSettings.PsPasswd.NewRow();
+                dsfepstools.PsPasswdRow row;
                 bNewRow = (dsSettings.PsPasswd.Rows.Count == 0);
 
                 if (bNewRow)
@@ -1127,7 +1126,7 @@ namespace fepstools
             try
             {
                 bool bNewRow;
-                dsfepstools.PsServiceRow row = (dsfepstools.PsServiceRow)dsSettings.PsService.NewRow();
+                dsfepstools.PsServiceRow row;
                 bNewRow = (dsSettings.PsService.Rows.Count == 0);
 
                 if (bNewRow)
@@ -1264,7 +1263,7 @@ namespace fepstools
             try
             {
                 bool bNewRow;
-                dsfepstools.PsShutdownRow row = (dsfepstools.PsShutdownRow)dsSettings.PsShutdown.NewRow();
+                dsfepstools.PsShutdownRow row;
                 bNewRow = (dsSettings.PsShutdown.Rows.Count == 0);
 
                 if (bNewRow)
