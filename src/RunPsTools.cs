@@ -812,19 +812,19 @@ namespace fepstools
             // empty choice adds nothing, and WAIT FOR NEW ignores nShowLast.
             switch (sShowLastType.ToUpper())
             {
-                case ("MINUTES"):
+                case "MINUTES":
                     sParam += " -m " + System.Convert.ToString(nShowLast);
                     break;
-                case ("HOURS"):
+                case "HOURS":
                     sParam += " -h " + System.Convert.ToString(nShowLast);
                     break;
-                case ("DAYS"):
+                case "DAYS":
                     sParam += " -d " + System.Convert.ToString(nShowLast);
                     break;
-                case ("NUMBER"):
+                case "NUMBER":
                     sParam += " -n " + System.Convert.ToString(nShowLast);
                     break;
-                case ("WAIT FOR NEW"):
+                case "WAIT FOR NEW":
                     sParam += " -w";
                     break;
                 default:
